@@ -81,21 +81,6 @@ public partial class ChannelBusServiceClient : System.ServiceModel.ClientBase<Ch
     }
 
     /// <remarks/>
-    public ChannelBusServiceClient(string endpointConfigurationName) : 
-            base(endpointConfigurationName) {
-    }
-
-    /// <remarks/>
-    public ChannelBusServiceClient(string endpointConfigurationName, string remoteAddress) : 
-            base(endpointConfigurationName, remoteAddress) {
-    }
-
-    /// <remarks/>
-    public ChannelBusServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-            base(endpointConfigurationName, remoteAddress) {
-    }
-
-    /// <remarks/>
     public ChannelBusServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
             base(binding, remoteAddress) {
     }

@@ -1,3 +1,5 @@
+using ProxyLayer;
+
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
 [System.ServiceModel.ServiceContractAttribute(Namespace="http://services.wp.n2.tibco.com", ConfigurationName="WorkPresentationService")]
 [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Component[]))]

@@ -74,21 +74,6 @@ public partial class WorkPresentationServiceClient : System.ServiceModel.ClientB
     }
     
     /// <remarks/>
-    public WorkPresentationServiceClient(string endpointConfigurationName) : 
-            base(endpointConfigurationName) {
-    }
-    
-    /// <remarks/>
-    public WorkPresentationServiceClient(string endpointConfigurationName, string remoteAddress) : 
-            base(endpointConfigurationName, remoteAddress) {
-    }
-    
-    /// <remarks/>
-    public WorkPresentationServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-            base(endpointConfigurationName, remoteAddress) {
-    }
-    
-    /// <remarks/>
     public WorkPresentationServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
             base(binding, remoteAddress) {
     }

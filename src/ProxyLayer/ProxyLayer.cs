@@ -3,6 +3,7 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
+using service.brm.api.n2.tibco.com;
 
 namespace ProxyLayer {
 
