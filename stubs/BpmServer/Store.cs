@@ -15,6 +15,11 @@ public partial class Store {
 
     public Dictionary<long, StoredWorkItem> WorkItems { get; } = new();
 
+    // Work models given with scheduleWorkItemWithWorkModel, read back by the work model browser.
+    public List<ProxyLayer.WorkModel> WorkModels { get; } = new();
+
+    public OrgModel OrgModel { get; } = OrgModel.Load(Path.Combine(AppContext.BaseDirectory, "OrgModel.json"));
+
     public long NextId() => ++lastId;
 
     public StoredWorkItem NewWorkItem(string name, string state) {
@@ -31,7 +36,7 @@ public partial class Store {
         new(new DetailedException { message = message }, new FaultReason(message));
 }
 
-public class StoredWorkItem {
+public partial class StoredWorkItem {
     public long Id;
     public long Version;
     public string Name;
