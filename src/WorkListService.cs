@@ -1,3 +1,4 @@
+namespace ProxyLayer {
 [System.ServiceModel.XmlSerializerFormatAttribute()]
 [System.ServiceModel.ServiceContractAttribute(Namespace="http://services.brm.n2.tibco.com", ConfigurationName="WorkListService")]
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -205,4 +206,5 @@ public interface WorkListService {
     [System.ServiceModel.FaultContractAttribute(typeof(exception.api.common.n2.tibco.com.DetailedException), Action="getWorkListItemsForView", Name="WorkItemFilterFault", Namespace="http://exception.api.brm.n2.tibco.com")]
     [System.ServiceModel.FaultContractAttribute(typeof(exception.api.common.n2.tibco.com.DetailedException), Action="getWorkListItemsForView", Name="SecurityFault", Namespace="http://exception.api.de.n2.tibco.com")]
     getWorkListItemsForViewResponse1 getWorkListItemsForView(getWorkListItemsForViewRequest request);
+}
 }

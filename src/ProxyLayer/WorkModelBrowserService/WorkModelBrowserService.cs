@@ -1,4 +1,4 @@
-namespace ProxyLayer.WorkModelBrowserService {
+namespace ProxyLayer {
     using System;
     
     
