@@ -542,7 +542,6 @@ namespace ProxyLayer {
     public partial class getEditableWorkListViewsResponse {
     
         [System.ServiceModel.MessageBodyMemberAttribute(Name="getEditableWorkListViewsResponse", Namespace="http://api.brm.n2.tibco.com", Order=0)]
-        [System.Xml.Serialization.XmlArrayItemAttribute("workListView", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public WorkListViewPageItem[] getEditableWorkListViewsResponse1;
     
         /// <remarks/>
@@ -581,7 +580,6 @@ namespace ProxyLayer {
     public partial class getPublicWorkListViewsResponse {
     
         [System.ServiceModel.MessageBodyMemberAttribute(Name="getPublicWorkListViewsResponse", Namespace="http://api.brm.n2.tibco.com", Order=0)]
-        [System.Xml.Serialization.XmlArrayItemAttribute("workListView", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public WorkListViewPageItem[] getPublicWorkListViewsResponse1;
     
         /// <remarks/>
@@ -620,7 +618,6 @@ namespace ProxyLayer {
     public partial class getViewsForResourceResponse {
     
         [System.ServiceModel.MessageBodyMemberAttribute(Name="getViewsForResourceResponse", Namespace="http://api.brm.n2.tibco.com", Order=0)]
-        [System.Xml.Serialization.XmlArrayItemAttribute("workListView", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public WorkListViewPageItem[] getViewsForResourceResponse1;
     
         /// <remarks/>
