@@ -1,6 +1,7 @@
 using System;
 using System.CodeDom.Compiler;
 using System.ServiceModel;
+using ProxyLayer;
 
 /// <remarks/>
 [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.1")]

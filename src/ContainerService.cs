@@ -1,3 +1,4 @@
+using ProxyLayer;
 #pragma warning disable 1591
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

@@ -1,3 +1,4 @@
+using ProxyLayer;
 #pragma warning disable 1591
 
 namespace ServiceReference1 {
