@@ -1,4 +1,5 @@
 using System.ServiceModel;
+using ProxyLayer;
 
 /// <remarks/>
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

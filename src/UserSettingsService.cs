@@ -1,3 +1,5 @@
+using ProxyLayer;
+
 #pragma warning disable 1591
 
 [System.ServiceModel.ServiceContractAttribute(Namespace="http://services.de.n2.tibco.com", ConfigurationName="UserSettingsService")]
