@@ -1,4 +1,3 @@
-using System.ServiceModel;
 
 public class SecurityTests : IClassFixture<StandIn> {
 

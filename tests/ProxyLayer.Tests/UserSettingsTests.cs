@@ -1,4 +1,3 @@
-using System.ServiceModel;
 
 public class UserSettingsTests : IClassFixture<StandIn> {
 
