@@ -1,4 +1,3 @@
-
 public class SecurityTests : IClassFixture<StandIn> {
 
     readonly SecurityService security;

@@ -1,4 +1,3 @@
-
 public class UserSettingsTests : IClassFixture<StandIn> {
 
     readonly UserSettingsService settings;
