@@ -21,6 +21,7 @@ public static class BpmServerHost {
                 contracts.Add("/" + contract.GetCustomAttribute<ServiceContractAttribute>().ConfigurationName, contract);
             }
         }
+        builder.Services.AddSingleton<IMessageInspector2, ArrayBodyMembers>();
         builder.Services.AddSingleton<IFaultExceptionTransformer>(services =>
             new DeclaredFaults(contracts, services.GetRequiredService<IHttpContextAccessor>()));
         var app = builder.Build();

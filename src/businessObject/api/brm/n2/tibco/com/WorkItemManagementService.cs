@@ -1,6 +1,8 @@
 #pragma warning disable 1591
 
 namespace businessObject.api.brm.n2.tibco.com {
+    using N2n.ProxyLayer;
+    using ProxyLayer;
     
     /// <remarks/>
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://services.brm.n2.tibco.com", ConfigurationName="WorkItemManagementService")]
