@@ -190,17 +190,4 @@ namespace N2n.ProxyLayer {
             }
         }
     }
-    
-    // Proxies.cs names ItemChoiceType3, which stands in src/ExporterService.cs (outside the build until job 16 brings it in).
-    [GeneratedCodeAttribute("svcutil", "4.0.30319.1")]
-    [SerializableAttribute()]
-    [XmlTypeAttribute(Namespace="http://api.brm.n2.tibco.com", IncludeInSchema=false)]
-    public enum ItemChoiceType3 {
-        
-        [XmlEnumAttribute(":absPriority")]
-        absPriority,
-        
-        [XmlEnumAttribute(":offsetPriority")]
-        offsetPriority,
-    }
 }
