@@ -28,13 +28,14 @@ public partial class listLDAPContainersRequest {
 public partial class listLDAPContainersResponse {
     
     [System.ServiceModel.MessageBodyMemberAttribute(Name="listLDAPContainersResponse", Namespace="http://api.de.n2.tibco.com", Order=0)]
-    public XmlContainerList listLDAPContainersResponse1;
+    [System.Xml.Serialization.XmlArrayItemAttribute("container", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+    public ProxyLayer.XmlContainer[] listLDAPContainersResponse1;
     
     /// <remarks/>
     public listLDAPContainersResponse() {
     }
     
-    public listLDAPContainersResponse(XmlContainerList listLDAPContainersResponse1) {
+    public listLDAPContainersResponse(ProxyLayer.XmlContainer[] listLDAPContainersResponse1) {
         this.listLDAPContainersResponse1 = listLDAPContainersResponse1;
     }
 }

@@ -100,25 +100,3 @@ public partial class deleteLDAPContainerResponse {
         }
     }
 }
-
-/// <remarks/>
-[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.1")]
-[System.SerializableAttribute()]
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.ComponentModel.DesignerCategoryAttribute("code")]
-[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.de.n2.tibco.com")]
-public partial class XmlContainerList {
-    
-    private ProxyLayer.XmlContainer[] containerField;
-    
-    /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute("container", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
-    public ProxyLayer.XmlContainer[] container {
-        get {
-            return this.containerField;
-        }
-        set {
-            this.containerField = value;
-        }
-    }
-}

@@ -27,13 +27,14 @@ public partial class exportResourcesRequest1 {
 public partial class exportResourcesResponse {
     
     [System.ServiceModel.MessageBodyMemberAttribute(Name="exportResourcesResponse", Namespace="http://exporter.api.de.n2.tibco.com", Order=0)]
-    public XmlExportedResourceList exportResourcesResponse1;
+    [System.Xml.Serialization.XmlArrayItemAttribute("resource", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+    public XmlExportedResource[] exportResourcesResponse1;
     
     /// <remarks/>
     public exportResourcesResponse() {
     }
     
-    public exportResourcesResponse(XmlExportedResourceList exportResourcesResponse1) {
+    public exportResourcesResponse(XmlExportedResource[] exportResourcesResponse1) {
         this.exportResourcesResponse1 = exportResourcesResponse1;
     }
 }
@@ -46,13 +47,14 @@ public partial class exportResourcesResponse {
 public partial class importResourcesRequest {
     
     [System.ServiceModel.MessageBodyMemberAttribute(Name="importResourcesRequest", Namespace="http://exporter.api.de.n2.tibco.com", Order=0)]
-    public XmlExportedResourceList importResourcesRequest1;
+    [System.Xml.Serialization.XmlArrayItemAttribute("resource", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+    public XmlExportedResource[] importResourcesRequest1;
     
     /// <remarks/>
     public importResourcesRequest() {
     }
     
-    public importResourcesRequest(XmlExportedResourceList importResourcesRequest1) {
+    public importResourcesRequest(XmlExportedResource[] importResourcesRequest1) {
         this.importResourcesRequest1 = importResourcesRequest1;
     }
 }
@@ -65,13 +67,14 @@ public partial class importResourcesRequest {
 public partial class importResourcesResponse {
     
     [System.ServiceModel.MessageBodyMemberAttribute(Name="importResourcesResponse", Namespace="http://exporter.api.de.n2.tibco.com", Order=0)]
-    public XmlExportedResourceList importResourcesResponse1;
+    [System.Xml.Serialization.XmlArrayItemAttribute("resource", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+    public XmlExportedResource[] importResourcesResponse1;
     
     /// <remarks/>
     public importResourcesResponse() {
     }
     
-    public importResourcesResponse(XmlExportedResourceList importResourcesResponse1) {
+    public importResourcesResponse(XmlExportedResource[] importResourcesResponse1) {
         this.importResourcesResponse1 = importResourcesResponse1;
     }
 }

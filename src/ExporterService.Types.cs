@@ -115,25 +115,3 @@ public partial class XmlExportedResource : ProxyLayer.XmlOrgModelVersion {
         }
     }
 }
-
-/// <remarks/>
-[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.1")]
-[System.SerializableAttribute()]
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.ComponentModel.DesignerCategoryAttribute("code")]
-[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.de.n2.tibco.com")]
-public partial class XmlExportedResourceList {
-    
-    private XmlExportedResource[] resourceField;
-    
-    /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute("resource", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
-    public XmlExportedResource[] resource {
-        get {
-            return this.resourceField;
-        }
-        set {
-            this.resourceField = value;
-        }
-    }
-}

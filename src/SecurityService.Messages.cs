@@ -141,13 +141,14 @@ public partial class listActionAuthorisedEntitiesRequest {
 public partial class listActionAuthorisedEntitiesResponse {
     
     [System.ServiceModel.MessageBodyMemberAttribute(Name="listActionAuthorisedEntitiesResponse", Namespace="http://api.de.n2.tibco.com", Order=0)]
-    public XmlAuthorisedEntityList listActionAuthorisedEntitiesResponse1;
+    [System.Xml.Serialization.XmlArrayItemAttribute("entity", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+    public ProxyLayer.XmlModelEntityId[] listActionAuthorisedEntitiesResponse1;
     
     /// <remarks/>
     public listActionAuthorisedEntitiesResponse() {
     }
     
-    public listActionAuthorisedEntitiesResponse(XmlAuthorisedEntityList listActionAuthorisedEntitiesResponse1) {
+    public listActionAuthorisedEntitiesResponse(ProxyLayer.XmlModelEntityId[] listActionAuthorisedEntitiesResponse1) {
         this.listActionAuthorisedEntitiesResponse1 = listActionAuthorisedEntitiesResponse1;
     }
 }

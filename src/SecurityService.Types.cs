@@ -211,28 +211,6 @@ public partial class listActionAuthorisedEntities {
 [System.SerializableAttribute()]
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
-[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.de.n2.tibco.com")]
-public partial class XmlAuthorisedEntityList {
-    
-    private ProxyLayer.XmlModelEntityId[] entityField;
-    
-    /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute("entity", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
-    public ProxyLayer.XmlModelEntityId[] entity {
-        get {
-            return this.entityField;
-        }
-        set {
-            this.entityField = value;
-        }
-    }
-}
-
-/// <remarks/>
-[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.1")]
-[System.SerializableAttribute()]
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://api.de.n2.tibco.com")]
 public partial class listAuthorisedOrgs {
     

@@ -141,13 +141,14 @@ public partial class listUserSettingIdsRequest1 {
 public partial class listUserSettingIdsResponse {
     
     [System.ServiceModel.MessageBodyMemberAttribute(Name="listUserSettingIdsResponse", Namespace="http://api.de.n2.tibco.com", Order=0)]
-    public XmlUserSettingIdList listUserSettingIdsResponse1;
+    [System.Xml.Serialization.XmlArrayItemAttribute("settingId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+    public string[] listUserSettingIdsResponse1;
     
     /// <remarks/>
     public listUserSettingIdsResponse() {
     }
     
-    public listUserSettingIdsResponse(XmlUserSettingIdList listUserSettingIdsResponse1) {
+    public listUserSettingIdsResponse(string[] listUserSettingIdsResponse1) {
         this.listUserSettingIdsResponse1 = listUserSettingIdsResponse1;
     }
 }

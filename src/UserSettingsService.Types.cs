@@ -157,25 +157,3 @@ public partial class listUserSettingIdsRequest {
         }
     }
 }
-
-/// <remarks/>
-[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.1")]
-[System.SerializableAttribute()]
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.ComponentModel.DesignerCategoryAttribute("code")]
-[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.de.n2.tibco.com")]
-public partial class XmlUserSettingIdList {
-    
-    private string[] settingIdField;
-    
-    /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute("settingId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
-    public string[] settingId {
-        get {
-            return this.settingIdField;
-        }
-        set {
-            this.settingIdField = value;
-        }
-    }
-}

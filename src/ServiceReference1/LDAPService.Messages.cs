@@ -30,13 +30,14 @@ namespace ServiceReference1 {
     public partial class listLDAPSourcesResponse {
     
         [System.ServiceModel.MessageBodyMemberAttribute(Name="listLDAPSourcesResponse", Namespace="http://api.de.n2.tibco.com", Order=0)]
-        public XmlLdapSourceList listLDAPSourcesResponse1;
+        [System.Xml.Serialization.XmlArrayItemAttribute("ldap-source", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+        public XmlLdapSource[] listLDAPSourcesResponse1;
     
         /// <remarks/>
         public listLDAPSourcesResponse() {
         }
     
-        public listLDAPSourcesResponse(XmlLdapSourceList listLDAPSourcesResponse1) {
+        public listLDAPSourcesResponse(XmlLdapSource[] listLDAPSourcesResponse1) {
             this.listLDAPSourcesResponse1 = listLDAPSourcesResponse1;
         }
     }
@@ -68,13 +69,14 @@ namespace ServiceReference1 {
     public partial class listLDAPEntitiesResponse {
     
         [System.ServiceModel.MessageBodyMemberAttribute(Name="listLDAPEntitiesResponse", Namespace="http://api.de.n2.tibco.com", Order=0)]
-        public XmlLdapEntryList listLDAPEntitiesResponse1;
+        [System.Xml.Serialization.XmlArrayItemAttribute("entry", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+        public XmlLdapEntry[] listLDAPEntitiesResponse1;
     
         /// <remarks/>
         public listLDAPEntitiesResponse() {
         }
     
-        public listLDAPEntitiesResponse(XmlLdapEntryList listLDAPEntitiesResponse1) {
+        public listLDAPEntitiesResponse(XmlLdapEntry[] listLDAPEntitiesResponse1) {
             this.listLDAPEntitiesResponse1 = listLDAPEntitiesResponse1;
         }
     }
@@ -106,13 +108,14 @@ namespace ServiceReference1 {
     public partial class listLDAPAttributesResponse {
     
         [System.ServiceModel.MessageBodyMemberAttribute(Name="listLDAPAttributesResponse", Namespace="http://api.de.n2.tibco.com", Order=0)]
-        public XmlLdapAttributeList listLDAPAttributesResponse1;
+        [System.Xml.Serialization.XmlArrayItemAttribute("attribute", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+        public XmlLdapAttributeValue[] listLDAPAttributesResponse1;
     
         /// <remarks/>
         public listLDAPAttributesResponse() {
         }
     
-        public listLDAPAttributesResponse(XmlLdapAttributeList listLDAPAttributesResponse1) {
+        public listLDAPAttributesResponse(XmlLdapAttributeValue[] listLDAPAttributesResponse1) {
             this.listLDAPAttributesResponse1 = listLDAPAttributesResponse1;
         }
     }
@@ -182,13 +185,14 @@ namespace ServiceReference1 {
     public partial class listContainerResourcesResponse {
     
         [System.ServiceModel.MessageBodyMemberAttribute(Name="listContainerResourcesResponse", Namespace="http://api.de.n2.tibco.com", Order=0)]
-        public XmlLdapEntryList listContainerResourcesResponse1;
+        [System.Xml.Serialization.XmlArrayItemAttribute("entry", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+        public XmlLdapEntry[] listContainerResourcesResponse1;
     
         /// <remarks/>
         public listContainerResourcesResponse() {
         }
     
-        public listContainerResourcesResponse(XmlLdapEntryList listContainerResourcesResponse1) {
+        public listContainerResourcesResponse(XmlLdapEntry[] listContainerResourcesResponse1) {
             this.listContainerResourcesResponse1 = listContainerResourcesResponse1;
         }
     }

@@ -10,7 +10,7 @@ public class ContainerStandIn : ContainerService {
     }
 
     public listLDAPContainersResponse listLDAPContainers(listLDAPContainersRequest request) =>
-        new(new XmlContainerList { container = store.Containers.Values.ToArray() });
+        new(store.Containers.Values.ToArray());
 
     public getLDAPContainerDetailResponse getLDAPContainerDetail(getLDAPContainerDetailRequest request) =>
         new(store.Container(request.getLDAPContainerDetail.containerid));

@@ -12,12 +12,12 @@ public class ExporterStandIn : ExporterService {
         var names = request.exportResourcesRequest?.resourcename;
         var resources = names is { Length: > 0 } ? names.Select(store.OrgModel.Resource)
             : store.OrgModel.Entities.Where(e => e.Type == OrganisationalEntityType.RESOURCE);
-        return new(new XmlExportedResourceList { resource = resources.Select(Export).ToArray() });
+        return new(resources.Select(Export).ToArray());
     }
 
     // Each resource replaces the one with its GUID, or is added; the answer is each as the store now holds it.
     public importResourcesResponse importResources(importResourcesRequest request) =>
-        new(new XmlExportedResourceList { resource = (request.importResourcesRequest1?.resource ?? []).Select(Import).ToList().Select(Export).ToArray() });
+        new((request.importResourcesRequest1 ?? []).Select(Import).ToList().Select(Export).ToArray());
 
     XmlExportedResource Export(OrgEntity resource) {
         var items = resource.Holds.Select(guid => (guid, store.OrgModel.Entities.FirstOrDefault(e => e.Guid == guid)?.Type == OrganisationalEntityType.GROUP

@@ -11,16 +11,16 @@ public class LDAPStandIn : LDAPService {
     }
 
     public listLDAPSourcesResponse listLDAPSources(listLDAPSourcesRequest request) =>
-        new(new XmlLdapSourceList { ldapsource = store.Ldap.Sources.Select(s => new XmlLdapSource { ldapalias = s.Alias, basedn = s.BaseDn }).ToArray() });
+        new(store.Ldap.Sources.Select(s => new XmlLdapSource { ldapalias = s.Alias, basedn = s.BaseDn }).ToArray());
 
     public listLDAPEntitiesResponse listLDAPEntities(listLDAPEntitiesRequest request) {
         var asked = request.listLDAPEntities;
-        return new(new XmlLdapEntryList { entry = store.Ldap.Find(asked.ldapalias).Search(asked.basedn, asked.ldapquery).Select(e => e.ToXml(asked.attributename)).ToArray() });
+        return new(store.Ldap.Find(asked.ldapalias).Search(asked.basedn, asked.ldapquery).Select(e => e.ToXml(asked.attributename)).ToArray());
     }
 
     public listLDAPAttributesResponse listLDAPAttributes(listLDAPAttributesRequest request) {
         var asked = request.listLDAPAttributes;
-        return new(new XmlLdapAttributeList { attribute = store.Ldap.Find(asked.ldapalias).Find(asked.ldapdn).Values(asked.attributename) });
+        return new(store.Ldap.Find(asked.ldapalias).Find(asked.ldapdn).Values(asked.attributename));
     }
 
     // The names of the attributes that the source's entries carry.
@@ -32,6 +32,6 @@ public class LDAPStandIn : LDAPService {
     // The entries that a saved container's primary source, base DN and query select.
     public listContainerResourcesResponse listContainerResources(listContainerResourcesRequest request) {
         var source = store.Container(request.listContainerResources.containerid).primaryldap;
-        return new(new XmlLdapEntryList { entry = store.Ldap.Find(source?.ldapalias).Search(source.basedn, source.ldapquery).Select(e => e.ToXml(null)).ToArray() });
+        return new(store.Ldap.Find(source?.ldapalias).Search(source.basedn, source.ldapquery).Select(e => e.ToXml(null)).ToArray());
     }
 }

@@ -27,8 +27,7 @@ public class SecurityStandIn : SecurityService {
             authorised = Granting(request.isActionAuthorised.userName, request.isActionAuthorised.action).Any() });
 
     public listActionAuthorisedEntitiesResponse listActionAuthorisedEntities(listActionAuthorisedEntitiesRequest request) =>
-        new(new XmlAuthorisedEntityList {
-            entity = Granting(request.listActionAuthorisedEntities.userName, request.listActionAuthorisedEntities.action).Select(Id).ToArray() });
+        new(Granting(request.listActionAuthorisedEntities.userName, request.listActionAuthorisedEntities.action).Select(Id).ToArray());
 
     // The organisations above the positions and groups through which the user may take the action.
     public listAuthorisedOrgsResponse1 listAuthorisedOrgs(listAuthorisedOrgsRequest request) =>

@@ -26,7 +26,7 @@ public class UserSettingsStandIn : UserSettingsService {
 
     public listUserSettingIdsResponse listUserSettingIds(listUserSettingIdsRequest1 request) {
         var user = User(request.listUserSettingIdsRequest.userName);
-        return new(new XmlUserSettingIdList { settingId = store.UserSettings.Keys.Where(k => k.User == user).Select(k => k.SettingId).Order().ToArray() });
+        return new(store.UserSettings.Keys.Where(k => k.User == user).Select(k => k.SettingId).Order().ToArray());
     }
 
     // The name of a user of the organisation model; an unknown user gets the fault.

@@ -16,14 +16,14 @@ public class LdapTests : IClassFixture<StandIn> {
 
     [Fact]
     public void DirectoryListingsAreNarrowedByTheRequest() {
-        var sources = ldap.listLDAPSources(new(new listLDAPSources())).listLDAPSourcesResponse1.ldapsource;
+        var sources = ldap.listLDAPSources(new(new listLDAPSources())).listLDAPSourcesResponse1;
         var sales = ldap.listLDAPEntities(new(new listLDAPEntities {
-            ldapalias = "acme", ldapquery = "(&(objectClass=inetOrgPerson)(ou=sales))", attributename = ["uid"] })).listLDAPEntitiesResponse1.entry;
+            ldapalias = "acme", ldapquery = "(&(objectClass=inetOrgPerson)(ou=sales))", attributename = ["uid"] })).listLDAPEntitiesResponse1;
         var tina = ldap.listLDAPAttributes(new(new listLDAPAttributes {
-            ldapalias = "acme", ldapdn = sales[0].ldapdn, attributename = ["cn", "mail"] })).listLDAPAttributesResponse1.attribute;
+            ldapalias = "acme", ldapdn = sales[0].ldapdn, attributename = ["cn", "mail"] })).listLDAPAttributesResponse1;
         var names = ldap.listLDAPAttributeNames(new(new listLDAPAttributeNames { ldapalias = "partners" })).listLDAPAttributeNamesResponse.attribute;
         var partners = Save(new XmlContainer { name = "Partners", primaryldap = new XmlLdapSource { ldapalias = "partners", ldapquery = "(uid=j*)" } });
-        var members = ldap.listContainerResources(new(new listContainerResources { containerid = partners })).listContainerResourcesResponse1.entry;
+        var members = ldap.listContainerResources(new(new listContainerResources { containerid = partners })).listContainerResourcesResponse1;
 
         Assert.Equal(["acme", "partners"], sources.Select(s => s.ldapalias));
         Assert.Equal(["tina", "mark"], sales.Select(e => e.attribute.Single().value.Single()));
@@ -38,9 +38,9 @@ public class LdapTests : IClassFixture<StandIn> {
         var read = containers.getLDAPContainerDetail(new(new getLDAPContainerDetail { containerid = id })).getLDAPContainerDetailResponse1;
         read.description = "Sales people";
         var updated = Save(read);
-        var listed = containers.listLDAPContainers(new(new listLDAPContainers())).listLDAPContainersResponse1.container;
+        var listed = containers.listLDAPContainers(new(new listLDAPContainers())).listLDAPContainersResponse1;
         var deleted = containers.deleteLDAPContainer(new(new deleteLDAPContainer { containerid = id })).deleteLDAPContainerResponse.containerid;
-        var left = containers.listLDAPContainers(new(new listLDAPContainers())).listLDAPContainersResponse1.container ?? [];
+        var left = containers.listLDAPContainers(new(new listLDAPContainers())).listLDAPContainersResponse1 ?? [];
 
         Assert.Equal(("Sales", "acme", "ou=sales,ou=people,dc=acme,dc=example"), (read.name, read.primaryldap.ldapalias, read.primaryldap.basedn));
         Assert.Equal(id, updated);

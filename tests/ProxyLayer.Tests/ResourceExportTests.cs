@@ -13,13 +13,13 @@ public class ResourceExportTests : IClassFixture<StandIn> {
     }
 
     XmlExportedResource[] Export(params string[] names) =>
-        exporter.exportResources(new(new exportResourcesRequest { resourcename = names })).exportResourcesResponse1.resource;
+        exporter.exportResources(new(new exportResourcesRequest { resourcename = names })).exportResourcesResponse1;
 
     [Fact]
     public void ExportedResourceImportsBackIntoTheSameResource() {
         var tina = Export("tina").Single();
         tina.label = "Tina Senior Clerk";
-        var imported = exporter.importResources(new(new XmlExportedResourceList { resource = [tina] })).importResourcesResponse1.resource.Single();
+        var imported = exporter.importResources(new([tina])).importResourcesResponse1.Single();
         var all = Export();
 
         Assert.Equal(["pos-clerk", "grp-approvers", "cap-french"], tina.Items);
@@ -33,7 +33,7 @@ public class ResourceExportTests : IClassFixture<StandIn> {
     public void ReferencesToADeletedContainerAreOrphans() {
         var partners = containers.saveLDAPContainerDetail(new(new XmlContainer {
             name = "Partners", primaryldap = new XmlLdapSource { ldapalias = "partners" } })).saveLDAPContainerDetailResponse.containerid;
-        exporter.importResources(new(new XmlExportedResourceList { resource = [new XmlExportedResource { name = "joe", label = "Joe Partner", containerid = partners }] }));
+        exporter.importResources(new([new XmlExportedResource { name = "joe", label = "Joe Partner", containerid = partners }]));
         int DeleteOrphans() => admin.deleteOrphanReferences(new(new deleteOrphanReferences())).deleteOrphanReferencesResponse.count;
 
         var whileKept = DeleteOrphans();

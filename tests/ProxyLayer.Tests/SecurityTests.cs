@@ -14,7 +14,7 @@ public class SecurityTests : IClassFixture<StandIn> {
         bool Authorised(string action) =>
             security.isActionAuthorised(new(new isActionAuthorised { userName = "tina", action = action })).isActionAuthorisedResponse.authorised;
         var entities = security.listActionAuthorisedEntities(new(new listActionAuthorisedEntities { userName = "tina", action = "approveClaim" }))
-            .listActionAuthorisedEntitiesResponse1.entity;
+            .listActionAuthorisedEntitiesResponse1;
         string[] Orgs(string action) => security.listAuthorisedOrgs(new(new listAuthorisedOrgs { userName = "tina", action = action }))
             .listAuthorisedOrgsResponse.organization?.Select(o => o.guid).ToArray() ?? [];
 

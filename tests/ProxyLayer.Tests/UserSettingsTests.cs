@@ -8,7 +8,7 @@ public class UserSettingsTests : IClassFixture<StandIn> {
 
     [Fact]
     public void SavedSettingIsListedAndReadBackUntilDeleted() {
-        string[] Ids(string user) => settings.listUserSettingIds(new(new listUserSettingIdsRequest { userName = user })).listUserSettingIdsResponse1.settingId ?? [];
+        string[] Ids(string user) => settings.listUserSettingIds(new(new listUserSettingIdsRequest { userName = user })).listUserSettingIdsResponse1 ?? [];
 
         settings.saveUserSettings(new(new saveUserSettingsRequest { userName = "mark", settingId = "columns", data = "<columns>id,name</columns>" }));
         var listed = Ids("mark");
