@@ -1,5 +1,6 @@
 using System.Xml.Serialization;
 using System.ServiceModel;
+using ProxyLayer;
 
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

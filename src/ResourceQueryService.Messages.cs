@@ -1,4 +1,5 @@
 using System;
+using ProxyLayer;
 
 /// <remarks/>
 [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -7,8 +8,15 @@ using System;
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
 public partial class executeQueryRequest {
     
+    [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://api.de.n2.tibco.com", Order=0)]
+    public XmlExecuteQuery executeQuery;
+    
     /// <remarks/>
     public executeQueryRequest() {
+    }
+    
+    public executeQueryRequest(XmlExecuteQuery executeQuery) {
+        this.executeQuery = executeQuery;
     }
 }
 
@@ -19,7 +27,14 @@ public partial class executeQueryRequest {
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
 public partial class executeQueryResponse {
     
+    [System.ServiceModel.MessageBodyMemberAttribute(Name="executeQueryResponse", Namespace="http://api.de.n2.tibco.com", Order=0)]
+    public XmlModelEntityList executeQueryResponse1;
+    
     /// <remarks/>
     public executeQueryResponse() {
+    }
+    
+    public executeQueryResponse(XmlModelEntityList executeQueryResponse1) {
+        this.executeQueryResponse1 = executeQueryResponse1;
     }
 }

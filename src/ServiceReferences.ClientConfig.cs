@@ -1,3 +1,4 @@
+using ProxyLayer;
 [global::System.ServiceModel.ServiceContractAttribute(Namespace="http://services.de.n2.tibco.com", ConfigurationName="AttributeService")]
 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
 public interface AttributeService {

@@ -3,32 +3,8 @@ namespace service.de.n2.tibco.com {
     using System;
     using System.Xml.Serialization;
     
-    using exception.pas.n2.tibco.com;
-    using engine.brm.am.n2.tibco.com;
-    using common.services.de.n2.tibco.com;
     using exception.api.common.n2.tibco.com;
-    using api.common.attribute.organization.n2.tibco.com;
-    using api.common.attribute.process.n2.tibco.com;
-    using exception.services.de.n2.tibco.com;
-    using type.root.am.n2.tibco.com;
-    using core.type.root.de.n2.tibco.com;
-    using api.common.calendar.n2.tibco.com;
-    using type.service.de.n2.tibco.com;
-    using api.common.directory.n2.tibco.com;
-    using type.root.de.n2.tibco.com;
     using service.brm.api.n2.tibco.com;
-    using presentation.common.api.n2.tibco.com;
-    using service.pas.api.n2.tibco.com;
-    using service.taf.api.n2.tibco.com;
-    using api.common.purgingaudit.n2.tibco.com;
-    using service.dp.n2.tibco.com;
-    using engine.wi.am.n2.tibco.com;
-    using exception.api.de.n2.tibco.com;
-    using core.engine.wi.de.n2.tibco.com;
-    using type.model.de.n2.tibco.com;
-    using type.root.pa.n2.tibco.com;
-    using api.common.measure.n2.tibco.com;
-    using service.itp.n2.tibco.com;
     
     
     /// <remarks/>

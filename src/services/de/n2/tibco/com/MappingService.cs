@@ -3,6 +3,7 @@ namespace services.de.n2.tibco.com {
     using System;
     using System.ServiceModel;
     using exception.api.common.n2.tibco.com;
+    using ProxyLayer;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
