@@ -1,0 +1,34 @@
+using ProxyLayer;
+using static OrganisationalEntityType;
+
+// The organisation model, its resources and their attributes, against the stand-in's OrgModel.json.
+public class OrgModelTests : IClassFixture<StandIn> {
+
+    readonly StandIn standIn;
+
+    public OrgModelTests(StandIn standIn) {
+        this.standIn = standIn;
+    }
+
+    static XmlModelEntityId Id(string guid) => new() { guid = guid };
+
+    static string[] Names(XmlModelEntityList list) => list.entity.Select(e => e.name).ToArray();
+
+    [Fact]
+    public void BrowseModelWalksTheModelFromItsVersionsDown() {
+        var browse = standIn.Channel<BrowseModelService>("BrowseModelService");
+        var version1 = new XmlOrgModelVersion { modelversion = 1 };
+
+        Assert.Equal([1, 2], browse.listModelVersions(new(new listModelVersions())).listModelVersionsResponse1.version.Select(v => v.modelversion));
+        var top = browse.openOrgModel(new(version1)).openOrgModelResponse.node;
+        Assert.Equal(["Acme", "Approvers"], top.Select(n => n.name));
+        Assert.Equal(["Sales", "Claims"], browse.browseModelNode(new(top[0])).browseModelNodeResponse.node.Select(n => n.name));
+        Assert.Equal(["tina"], browse.browseModelNode(new(top[1])).browseModelNodeResponse.node.Select(n => n.name));
+        Assert.Equal(["Acme", "Sales and Claims"], browse.listOrgModelOverview(new(new XmlOrgModelVersion { modelversion = 2 })).listOrgModelOverviewResponse1.entity.Select(e => e.name));
+        Assert.Equal(["Acme"], Names(browse.listOrganizations(new(version1)).listOrganizationsResponse1));
+        Assert.Equal(["French", "Forklift"], Names(browse.listCapabilities(new(version1)).listCapabilitiesResponse1));
+        Assert.Equal(3, browse.listPrivileges(new(version1)).listPrivilegesResponse1.entity.Length);
+        Assert.Equal(["French"], Names(browse.getCapabilities(new(Id("res-tina"))).getCapabilitiesResponse1));
+        Assert.Equal(["openWorkItem", "reallocateWorkItem"], Names(browse.getPrivileges(new(Id("res-mark"))).getPrivilegesResponse1));
+    }
+}
