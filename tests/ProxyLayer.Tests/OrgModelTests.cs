@@ -1,18 +1,16 @@
 using ProxyLayer;
-using static OrganisationalEntityType;
+using static OrgModelTest;
 
-// The organisation model, its resources and their attributes, against the stand-in's OrgModel.json.
-public class OrgModelTests : IClassFixture<StandIn> {
+// The organisation model, its resources and their attributes, against the stand-in's OrgModel.json;
+// each class has a server of its own, so what one job writes does not reach another's.
+static class OrgModelTest {
 
-    readonly StandIn standIn;
+    public static XmlModelEntityId Id(string guid) => new() { guid = guid };
 
-    public OrgModelTests(StandIn standIn) {
-        this.standIn = standIn;
-    }
+    public static string[] Names(XmlModelEntityList list) => list.entity.Select(e => e.name).ToArray();
+}
 
-    static XmlModelEntityId Id(string guid) => new() { guid = guid };
-
-    static string[] Names(XmlModelEntityList list) => list.entity.Select(e => e.name).ToArray();
+public class BrowseModelTests(StandIn standIn) : IClassFixture<StandIn> {
 
     [Fact]
     public void BrowseModelWalksTheModelFromItsVersionsDown() {
@@ -30,5 +28,18 @@ public class OrgModelTests : IClassFixture<StandIn> {
         Assert.Equal(3, browse.listPrivileges(new(version1)).listPrivilegesResponse1.entity.Length);
         Assert.Equal(["French"], Names(browse.getCapabilities(new(Id("res-tina"))).getCapabilitiesResponse1));
         Assert.Equal(["openWorkItem", "reallocateWorkItem"], Names(browse.getPrivileges(new(Id("res-mark"))).getPrivilegesResponse1));
+    }
+}
+
+public class EntityResolverTests(StandIn standIn) : IClassFixture<StandIn> {
+
+    [Fact]
+    public void EntityResolverFindsAUserAndTheResourcesOfAUnit() {
+        var resolver = standIn.Channel<service.de.n2.tibco.com.EntityResolverService>("EntityResolverService");
+
+        var tina = resolver.lookupUser(new(new XmlVersionedName { name = "tina" })).lookupUserResponse.user;
+        var detail = resolver.getResourceDetail(new(Id(tina.guid))).getResourceDetailResponse1;
+        Assert.Equal(("tina", "Tina Clerk", OrganisationalEntityType.RESOURCE), (detail.name, detail.label, detail.entitytype));
+        Assert.Equal(["tina", "mark"], Names(resolver.listAssociatedResources(new(Id("unit-sales"))).listAssociatedResourcesResponse1));
     }
 }
