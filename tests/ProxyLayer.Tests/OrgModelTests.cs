@@ -43,3 +43,23 @@ public class EntityResolverTests(StandIn standIn) : IClassFixture<StandIn> {
         Assert.Equal(["tina", "mark"], Names(resolver.listAssociatedResources(new(Id("unit-sales"))).listAssociatedResourcesResponse1));
     }
 }
+
+public class MappingTests(StandIn standIn) : IClassFixture<StandIn> {
+
+    [Fact]
+    public void MappedResourcesAreFoundGivenCapabilitiesAndDeleted() {
+        var mapping = standIn.Channel<services.de.n2.tibco.com.MappingService>("MappingService");
+        var browse = standIn.Channel<BrowseModelService>("BrowseModelService");
+
+        var guids = mapping.mapEntities(new(new() { entity = Id("pos-clerk"), resourceName = ["tina", "zoe"] })).mapEntitiesResponse.guid;
+        Assert.Equal(guids, new[] { "tina", "zoe" }.Select(name => mapping.getResourceGuid(new(new XmlVersionedName { name = name })).getResourceGuidResponse.guid));
+        Assert.Equal(["tina", "zoe"], Names(mapping.listMappedEntities(new(Id("pos-clerk"))).listMappedEntitiesResponse1));
+
+        mapping.updateCapabilityAssignments(new(new() { assignment = [
+            new() { entityguid = guids[1], capabilityguid = "cap-french" }, new() { entityguid = guids[1], capabilityguid = "cap-forklift" }] }));
+        Assert.Equal(["French", "Forklift"], Names(browse.getCapabilities(new(Id(guids[1]))).getCapabilitiesResponse1));
+
+        Assert.Equal(guids[1], mapping.deleteResource(new(Id(guids[1]))).deleteResourceResponse.guid);
+        Assert.Equal(["tina"], Names(mapping.listMappedEntities(new(Id("pos-clerk"))).listMappedEntitiesResponse1));
+    }
+}
