@@ -63,3 +63,16 @@ public class MappingTests(StandIn standIn) : IClassFixture<StandIn> {
         Assert.Equal(["tina"], Names(mapping.listMappedEntities(new(Id("pos-clerk"))).listMappedEntitiesResponse1));
     }
 }
+
+public class ResourceQueryTests(StandIn standIn) : IClassFixture<StandIn> {
+
+    [Fact]
+    public void ResourceQuerySelectsTheResourcesEveryTermHoldsFor() {
+        var resources = standIn.Channel<ResourceQueryService>("ResourceQueryService");
+        string[] Run(string query) => Names(resources.executeQuery(new(new XmlExecuteQuery { query = query })).executeQueryResponse1);
+
+        Assert.Equal(["tina"], Run("group='Approvers'"));
+        Assert.Equal(["tina", "mark", "ann"], Run("privilege='openWorkItem'"));
+        Assert.Equal(["mark"], Run("capability='Forklift' and label='Mark Manager'"));
+    }
+}
