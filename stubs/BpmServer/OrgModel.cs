@@ -21,6 +21,9 @@ public class OrgModel {
     // The privileges a resource holds through its positions and groups.
     public IEnumerable<OrgEntity> PrivilegesOf(OrgEntity resource) =>
         resource.Holds.Select(Entity).SelectMany(e => e.Privileges).Distinct().Select(Entity);
+
+    // The config attributes that an entity may be given (OrganisationalEntityConfigService).
+    public string[] ConfigAttributeNames { get; set; } = [];
 }
 
 public class OrgEntity {

@@ -76,3 +76,21 @@ public class ResourceQueryTests(StandIn standIn) : IClassFixture<StandIn> {
         Assert.Equal(["mark"], Run("capability='Forklift' and label='Mark Manager'"));
     }
 }
+
+public class OrganisationalEntityConfigTests(StandIn standIn) : IClassFixture<StandIn> {
+
+    [Fact]
+    public void ConfigAttributesSetReadBackAndDeleted() {
+        var config = standIn.Channel<OrganisationalEntityConfigService>("OrganisationalEntityConfigService");
+        var tina = Id("res-tina");
+
+        Assert.Contains("locale", config.getOrgEntityConfigAttributesAvailable(new(tina)).getOrgEntityConfigAttributesAvailableResponse.name);
+        config.setOrgEntityConfigAttributes(new(new() { entity = tina, attribute = [new() { name = "locale", value = "fr_FR" }, new() { name = "timeZone", value = "CET" }] }));
+        config.deleteOrgEntityConfigAttributes(new(new() { entity = tina, name = ["timeZone"] }));
+        var kept = config.getOrgEntityConfigAttributes(new(tina)).getOrgEntityConfigAttributesResponse.attribute;
+        Assert.Equal([("locale", "fr_FR")], kept.Select(a => (a.name, a.value)));
+
+        var resources = standIn.Channel<ResourceQueryService>("ResourceQueryService");
+        Assert.Equal(["tina"], Names(resources.executeQuery(new(new XmlExecuteQuery { query = "locale='fr_FR'" })).executeQueryResponse1));
+    }
+}
