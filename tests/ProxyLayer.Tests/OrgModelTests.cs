@@ -94,3 +94,21 @@ public class OrganisationalEntityConfigTests(StandIn standIn) : IClassFixture<St
         Assert.Equal(["tina"], Names(resources.executeQuery(new(new XmlExecuteQuery { query = "locale='fr_FR'" })).executeQueryResponse1));
     }
 }
+
+public class AttributeTests(StandIn standIn) : IClassFixture<StandIn> {
+
+    [Fact]
+    public void BusinessParametersAndPushDestinationsSetAndReadBack() {
+        var attributes = standIn.Channel<AttributeService>("AttributeService");
+
+        var described = attributes.listBusinessParameters(new(new XmlOrgModelVersion { modelversion = 1 })).listBusinessParametersResponse.parameter;
+        Assert.Equal(["region", "approvalLimit"], described.Select(p => p.name));
+        attributes.setBusinessParameters(new(new ParameterList { guid = "unit-sales", parameter = [new() { name = "region", value = "North" }] }));
+        var parameters = attributes.getBusinessParameters(new(Id("unit-sales"))).getBusinessParametersResponse1;
+        Assert.Equal([("region", "North")], parameters.parameter.Select(p => (p.name, p.value)));
+
+        attributes.setPushDestinations(new(new XmlPushDestinationList { guid = "res-ann", destination = [new() { name = "email", value = "ann@example.org" }] }));
+        var destinations = attributes.getPushDestinations(new(Id("res-ann"))).getPushDestinationsResponse1;
+        Assert.Equal([("email", "ann@example.org")], destinations.destination.Select(d => (d.name, d.value)));
+    }
+}
