@@ -22,10 +22,10 @@ public class BrowseModelTests(StandIn standIn) : IClassFixture<StandIn> {
         Assert.Equal(["Acme", "Approvers"], top.Select(n => n.name));
         Assert.Equal(["Sales", "Claims"], browse.browseModelNode(new(top[0])).browseModelNodeResponse.node.Select(n => n.name));
         Assert.Equal(["tina"], browse.browseModelNode(new(top[1])).browseModelNodeResponse.node.Select(n => n.name));
-        Assert.Equal(["Acme", "Sales and Claims"], browse.listOrgModelOverview(new(new XmlOrgModelVersion { modelversion = 2 })).listOrgModelOverviewResponse1.entity.Select(e => e.name));
+        Assert.Equal(["Acme", "Sales and Claims"], Names(browse.listOrgModelOverview(new(new XmlOrgModelVersion { modelversion = 2 })).listOrgModelOverviewResponse1));
         Assert.Equal(["Acme"], Names(browse.listOrganizations(new(version1)).listOrganizationsResponse1));
         Assert.Equal(["French", "Forklift"], Names(browse.listCapabilities(new(version1)).listCapabilitiesResponse1));
-        Assert.Equal(3, browse.listPrivileges(new(version1)).listPrivilegesResponse1.entity.Length);
+        Assert.Equal(["openWorkItem", "reallocateWorkItem", "approveClaim"], Names(browse.listPrivileges(new(version1)).listPrivilegesResponse1));
         Assert.Equal(["French"], Names(browse.getCapabilities(new(Id("res-tina"))).getCapabilitiesResponse1));
         Assert.Equal(["openWorkItem", "reallocateWorkItem"], Names(browse.getPrivileges(new(Id("res-mark"))).getPrivilegesResponse1));
     }
