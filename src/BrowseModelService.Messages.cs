@@ -28,13 +28,14 @@ public partial class listModelVersionsRequest {
 public partial class listModelVersionsResponse {
     
     [System.ServiceModel.MessageBodyMemberAttribute(Name="listModelVersionsResponse", Namespace="http://api.de.n2.tibco.com", Order=0)]
-    public XmlOrgModelVersionList listModelVersionsResponse1;
+    [System.Xml.Serialization.XmlArrayItemAttribute("version", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+    public XmlOrgModelVersionDetail[] listModelVersionsResponse1;
     
     /// <remarks/>
     public listModelVersionsResponse() {
     }
     
-    public listModelVersionsResponse(XmlOrgModelVersionList listModelVersionsResponse1) {
+    public listModelVersionsResponse(XmlOrgModelVersionDetail[] listModelVersionsResponse1) {
         this.listModelVersionsResponse1 = listModelVersionsResponse1;
     }
 }
@@ -142,13 +143,14 @@ public partial class listOrgModelOverviewRequest {
 public partial class listOrgModelOverviewResponse {
     
     [System.ServiceModel.MessageBodyMemberAttribute(Name="listOrgModelOverviewResponse", Namespace="http://api.de.n2.tibco.com", Order=0)]
-    public XmlModelEntityList listOrgModelOverviewResponse1;
+    [System.Xml.Serialization.XmlArrayItemAttribute("entity", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+    public XmlModelEntity[] listOrgModelOverviewResponse1;
     
     /// <remarks/>
     public listOrgModelOverviewResponse() {
     }
     
-    public listOrgModelOverviewResponse(XmlModelEntityList listOrgModelOverviewResponse1) {
+    public listOrgModelOverviewResponse(XmlModelEntity[] listOrgModelOverviewResponse1) {
         this.listOrgModelOverviewResponse1 = listOrgModelOverviewResponse1;
     }
 }
@@ -180,13 +182,14 @@ public partial class listCapabilitiesRequest {
 public partial class listCapabilitiesResponse {
     
     [System.ServiceModel.MessageBodyMemberAttribute(Name="listCapabilitiesResponse", Namespace="http://api.de.n2.tibco.com", Order=0)]
-    public XmlModelEntityList listCapabilitiesResponse1;
+    [System.Xml.Serialization.XmlArrayItemAttribute("entity", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+    public XmlModelEntity[] listCapabilitiesResponse1;
     
     /// <remarks/>
     public listCapabilitiesResponse() {
     }
     
-    public listCapabilitiesResponse(XmlModelEntityList listCapabilitiesResponse1) {
+    public listCapabilitiesResponse(XmlModelEntity[] listCapabilitiesResponse1) {
         this.listCapabilitiesResponse1 = listCapabilitiesResponse1;
     }
 }
@@ -218,13 +221,14 @@ public partial class listPrivilegesRequest {
 public partial class listPrivilegesResponse {
     
     [System.ServiceModel.MessageBodyMemberAttribute(Name="listPrivilegesResponse", Namespace="http://api.de.n2.tibco.com", Order=0)]
-    public XmlModelEntityList listPrivilegesResponse1;
+    [System.Xml.Serialization.XmlArrayItemAttribute("entity", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+    public XmlModelEntity[] listPrivilegesResponse1;
     
     /// <remarks/>
     public listPrivilegesResponse() {
     }
     
-    public listPrivilegesResponse(XmlModelEntityList listPrivilegesResponse1) {
+    public listPrivilegesResponse(XmlModelEntity[] listPrivilegesResponse1) {
         this.listPrivilegesResponse1 = listPrivilegesResponse1;
     }
 }
@@ -256,13 +260,14 @@ public partial class getCapabilitiesRequest {
 public partial class getCapabilitiesResponse {
     
     [System.ServiceModel.MessageBodyMemberAttribute(Name="getCapabilitiesResponse", Namespace="http://api.de.n2.tibco.com", Order=0)]
-    public XmlModelEntityList getCapabilitiesResponse1;
+    [System.Xml.Serialization.XmlArrayItemAttribute("entity", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+    public XmlModelEntity[] getCapabilitiesResponse1;
     
     /// <remarks/>
     public getCapabilitiesResponse() {
     }
     
-    public getCapabilitiesResponse(XmlModelEntityList getCapabilitiesResponse1) {
+    public getCapabilitiesResponse(XmlModelEntity[] getCapabilitiesResponse1) {
         this.getCapabilitiesResponse1 = getCapabilitiesResponse1;
     }
 }
@@ -294,13 +299,14 @@ public partial class getPrivilegesRequest {
 public partial class getPrivilegesResponse {
     
     [System.ServiceModel.MessageBodyMemberAttribute(Name="getPrivilegesResponse", Namespace="http://api.de.n2.tibco.com", Order=0)]
-    public XmlModelEntityList getPrivilegesResponse1;
+    [System.Xml.Serialization.XmlArrayItemAttribute("entity", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+    public XmlModelEntity[] getPrivilegesResponse1;
     
     /// <remarks/>
     public getPrivilegesResponse() {
     }
     
-    public getPrivilegesResponse(XmlModelEntityList getPrivilegesResponse1) {
+    public getPrivilegesResponse(XmlModelEntity[] getPrivilegesResponse1) {
         this.getPrivilegesResponse1 = getPrivilegesResponse1;
     }
 }
@@ -332,13 +338,14 @@ public partial class listOrganizationsRequest {
 public partial class listOrganizationsResponse {
     
     [System.ServiceModel.MessageBodyMemberAttribute(Name="listOrganizationsResponse", Namespace="http://api.de.n2.tibco.com", Order=0)]
-    public XmlModelEntityList listOrganizationsResponse1;
+    [System.Xml.Serialization.XmlArrayItemAttribute("entity", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+    public XmlModelEntity[] listOrganizationsResponse1;
     
     /// <remarks/>
     public listOrganizationsResponse() {
     }
     
-    public listOrganizationsResponse(XmlModelEntityList listOrganizationsResponse1) {
+    public listOrganizationsResponse(XmlModelEntity[] listOrganizationsResponse1) {
         this.listOrganizationsResponse1 = listOrganizationsResponse1;
     }
 }

@@ -28,13 +28,14 @@ public partial class executeQueryRequest {
 public partial class executeQueryResponse {
     
     [System.ServiceModel.MessageBodyMemberAttribute(Name="executeQueryResponse", Namespace="http://api.de.n2.tibco.com", Order=0)]
-    public XmlModelEntityList executeQueryResponse1;
+    [System.Xml.Serialization.XmlArrayItemAttribute("entity", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+    public XmlModelEntity[] executeQueryResponse1;
     
     /// <remarks/>
     public executeQueryResponse() {
     }
     
-    public executeQueryResponse(XmlModelEntityList executeQueryResponse1) {
+    public executeQueryResponse(XmlModelEntity[] executeQueryResponse1) {
         this.executeQueryResponse1 = executeQueryResponse1;
     }
 }

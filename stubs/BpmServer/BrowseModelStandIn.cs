@@ -12,11 +12,11 @@ public class BrowseModelStandIn : BrowseModelService {
 
     static XmlOrgModelNode Node(OrgEntity e) => new() { guid = e.Guid, entitytype = e.Type, modelversion = e.Version, name = e.Name };
 
-    XmlModelEntityList OfType(XmlOrgModelVersion asked, OrganisationalEntityType type) =>
+    XmlModelEntity[] OfType(XmlOrgModelVersion asked, OrganisationalEntityType type) =>
         Store.EntityList(store.EntitiesIn(asked.modelversion).Where(e => e.Type == type));
 
     public listModelVersionsResponse listModelVersions(listModelVersionsRequest request) =>
-        new(new XmlOrgModelVersionList { version = store.OrgModel.Versions.Select(v => new XmlOrgModelVersionDetail { modelversion = v }).ToArray() });
+        new(store.OrgModel.Versions.Select(v => new XmlOrgModelVersionDetail { modelversion = v }).ToArray());
 
     // The top of a version: its organisations and groups.
     public openOrgModelResponse1 openOrgModel(openOrgModelRequest request) =>

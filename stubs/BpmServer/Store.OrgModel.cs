@@ -28,7 +28,6 @@ public partial class Store {
             && (e.Holds.Any(under) || e.Capabilities.Contains(guid)));
     }
 
-    public static XmlModelEntityList EntityList(IEnumerable<OrgEntity> entities) => new() {
-        entity = entities.Select(e => new XmlModelEntity { guid = e.Guid, entitytype = e.Type, modelversion = e.Version, name = e.Name }).ToArray()
-    };
+    public static XmlModelEntity[] EntityList(IEnumerable<OrgEntity> entities) =>
+        entities.Select(e => new XmlModelEntity { guid = e.Guid, entitytype = e.Type, modelversion = e.Version, name = e.Name }).ToArray();
 }

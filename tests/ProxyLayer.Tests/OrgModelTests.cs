@@ -7,7 +7,7 @@ static class OrgModelTest {
 
     public static XmlModelEntityId Id(string guid) => new() { guid = guid };
 
-    public static string[] Names(XmlModelEntityList list) => list.entity.Select(e => e.name).ToArray();
+    public static string[] Names(XmlModelEntity[] list) => list.Select(e => e.name).ToArray();
 }
 
 public class BrowseModelTests(StandIn standIn) : IClassFixture<StandIn> {
@@ -17,7 +17,7 @@ public class BrowseModelTests(StandIn standIn) : IClassFixture<StandIn> {
         var browse = standIn.Channel<BrowseModelService>("BrowseModelService");
         var version1 = new XmlOrgModelVersion { modelversion = 1 };
 
-        Assert.Equal([1, 2], browse.listModelVersions(new(new listModelVersions())).listModelVersionsResponse1.version.Select(v => v.modelversion));
+        Assert.Equal([1, 2], browse.listModelVersions(new(new listModelVersions())).listModelVersionsResponse1.Select(v => v.modelversion));
         var top = browse.openOrgModel(new(version1)).openOrgModelResponse.node;
         Assert.Equal(["Acme", "Approvers"], top.Select(n => n.name));
         Assert.Equal(["Sales", "Claims"], browse.browseModelNode(new(top[0])).browseModelNodeResponse.node.Select(n => n.name));

@@ -88,13 +88,14 @@ namespace service.de.n2.tibco.com {
     public partial class listAssociatedResourcesResponse {
     
         [System.ServiceModel.MessageBodyMemberAttribute(Name="listAssociatedResourcesResponse", Namespace="http://api.de.n2.tibco.com", Order=0)]
-        public global::XmlModelEntityList listAssociatedResourcesResponse1;
+        [System.Xml.Serialization.XmlArrayItemAttribute("entity", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+        public ProxyLayer.XmlModelEntity[] listAssociatedResourcesResponse1;
     
         /// <remarks/>
         public listAssociatedResourcesResponse() {
         }
     
-        public listAssociatedResourcesResponse(global::XmlModelEntityList listAssociatedResourcesResponse1) {
+        public listAssociatedResourcesResponse(ProxyLayer.XmlModelEntity[] listAssociatedResourcesResponse1) {
             this.listAssociatedResourcesResponse1 = listAssociatedResourcesResponse1;
         }
     }

@@ -174,13 +174,14 @@ namespace services.de.n2.tibco.com {
     public partial class listMappedEntitiesResponse {
     
         [System.ServiceModel.MessageBodyMemberAttribute(Name="listMappedEntitiesResponse", Namespace="http://api.de.n2.tibco.com", Order=0)]
-        public global::XmlModelEntityList listMappedEntitiesResponse1;
+        [System.Xml.Serialization.XmlArrayItemAttribute("entity", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+        public ProxyLayer.XmlModelEntity[] listMappedEntitiesResponse1;
     
         /// <remarks/>
         public listMappedEntitiesResponse() {
         }
     
-        public listMappedEntitiesResponse(global::XmlModelEntityList listMappedEntitiesResponse1) {
+        public listMappedEntitiesResponse(ProxyLayer.XmlModelEntity[] listMappedEntitiesResponse1) {
             this.listMappedEntitiesResponse1 = listMappedEntitiesResponse1;
         }
     }
