@@ -1,3 +1,4 @@
+using ProxyLayer;
 using System.Xml.Serialization;
 using System;
 using System.ServiceModel;

@@ -1,3 +1,4 @@
+using ProxyLayer;
 using System;
 using System.Xml.Serialization;
 using System.ServiceModel;

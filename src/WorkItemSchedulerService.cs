@@ -1,3 +1,4 @@
+using ProxyLayer;
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
 [System.ServiceModel.ServiceContractAttribute(Namespace="http://services.brm.n2.tibco.com", ConfigurationName="WorkItemSchedulerService")]
 public interface WorkItemSchedulerService {

@@ -1,3 +1,4 @@
+using ProxyLayer;
 namespace tibco.schemas.BRM.ProcessSupport {
     using System.CodeDom.Compiler;
     using System.Net.Mail;
@@ -8,6 +9,7 @@ namespace tibco.schemas.BRM.ProcessSupport {
     using System.Resources;
     using System.Xml.Serialization;
     using System.ServiceModel;
+    using Component = global::Component;
     
     
     /// <remarks/>
