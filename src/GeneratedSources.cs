@@ -1,3 +1,4 @@
+using ProxyLayer;
 /// <remarks/>
 [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.1")]
 [System.SerializableAttribute()]

@@ -10,11 +10,15 @@ public class WorkItemSchedulerStandIn : WorkItemSchedulerService {
     static ScheduledWorkItem Answer(StoredWorkItem item) =>
         new() { workItemID = item.Id, version = item.Version, name = item.Name, state = item.State, itemSchedule = item.Schedule };
 
-    // A scheduled item waits PENDED until it is enabled, which offers it.
+    // A scheduled item waits PENDED until it is enabled, which offers it. The caller's NotificationListener
+    // hears of the new item (a new item has no allocation history yet).
     ScheduledWorkItem Schedule(string name, ItemSchedule schedule, string data) {
         var item = store.NewWorkItem(name, "PENDED");
         item.Schedule = schedule;
         item.Payload = data;
+        store.Tell<NotificationListener>(listener => listener.onNotification(new(new ProxyLayer.onNotification {
+            messageDetails = new() { workItemID = item.Id, version = item.Version, name = item.Name, state = item.State },
+            itemBody = new() { data = item.Payload } })));
         return Answer(item);
     }
 

@@ -5,8 +5,8 @@ using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
 using SoapCore;
 
-// The caller's listener, as a user of the library hosts it: records every answer the server sends.
-public class Heard : AsyncNotificationListener {
+// The caller's listeners, as a user of the library hosts them: record every answer and notification the server sends.
+public class Heard : AsyncNotificationListener, NotificationListener {
 
     readonly ConcurrentQueue<(string by, object answer)> answers = new();
 
@@ -20,6 +20,11 @@ public class Heard : AsyncNotificationListener {
     public void resumeWorkItemResponse(asyncResumeWorkItemResponse1 request) => Hear(request.asyncResumeWorkItemResponse.workItem);
     public void cancelWorkItemResponse(asyncCancelWorkItemResponse1 request) => Hear(request.asyncCancelWorkItemResponse.workItem);
     public void rescheduleWorkItemResponse(asyncRescheduleWorkItemResponse1 request) => Hear(request.asyncRescheduleWorkItemResponse.workItem);
+
+    public onNotificationResponse1 onNotification(onNotificationRequest request) {
+        Hear(request.onNotification);
+        return new(new ProxyLayer.onNotificationResponse { success = true });
+    }
 
     // Waits a little for the first answer that the listener operation `by` heard and that matches.
     public T Await<T>(string by, Func<T, bool> match) {
@@ -44,8 +49,11 @@ public sealed class ListeningStandIn : IAsyncLifetime {
         var builder = WebApplication.CreateBuilder(new[] { "--urls", "http://127.0.0.1:0" });
         builder.Services.AddSoapCore();
         builder.Services.AddSingleton<AsyncNotificationListener>(Heard);
+        builder.Services.AddSingleton<NotificationListener>(Heard);
         listener = builder.Build();
         ((IApplicationBuilder)listener).UseSoapEndpoint<AsyncNotificationListener>("/AsyncNotificationListener",
+            new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
+        ((IApplicationBuilder)listener).UseSoapEndpoint<NotificationListener>("/NotificationListener",
             new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
         await listener.StartAsync();
         server = BpmServerHost.Build(new[] { "--urls", "http://127.0.0.1:0", "--listener", listener.Urls.First() });
@@ -116,6 +124,16 @@ public class SchedulingTests : IClassFixture<ListeningStandIn> {
         Assert.Equal(Month.endDate, rescheduled.itemSchedule.endDate);
         Assert.Equal(new[] { "SUSPENDED", "OFFERED", "CANCELLED" }, new[] { suspended.state, resumed.state, cancelled.state });
         Assert.Equal(3, cancelled.version - rescheduled.version);
+    }
+
+    [Fact]
+    public void ScheduledWorkItemIsNotified() {
+        var item = standIn.Channel<WorkItemSchedulerService>("WorkItemSchedulerService")
+            .scheduleWorkItem(new(new() { name = "Pay invoice", data = "<invoice>7</invoice>" })).scheduleWorkItemResponse.workItem;
+        var heard = standIn.Heard.Await<ProxyLayer.onNotification>("onNotification", n => n.messageDetails.workItemID == item.workItemID);
+
+        Assert.Equal(("Pay invoice", item.version, "PENDED"), (heard.messageDetails.name, heard.messageDetails.version, heard.messageDetails.state));
+        Assert.Equal("<invoice>7</invoice>", heard.itemBody.data);
     }
 
     [Fact]
