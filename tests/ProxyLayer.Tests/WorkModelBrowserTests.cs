@@ -1,34 +1,14 @@
 using System.ServiceModel;
-using Microsoft.AspNetCore.Builder;
-using Microsoft.Extensions.DependencyInjection;
 using ProxyLayer;
 
-// The stand-in started in-process with its store at hand: no contract of jobs 3 and 4 stores a work model
-// (job 6's scheduleWorkItemWithWorkModel does), so the test puts one in the store itself.
-public sealed class StandInWithStore : IAsyncLifetime {
+public class WorkModelBrowserTests : IClassFixture<StandIn> {
 
-    WebApplication app;
-
-    public Store Store => app.Services.GetRequiredService<Store>();
-
-    public async Task InitializeAsync() {
-        app = BpmServerHost.Build(new[] { "--urls", "http://127.0.0.1:0" });
-        await app.StartAsync();
-    }
-
-    public Task DisposeAsync() => app.DisposeAsync().AsTask();
-
-    public EndpointAddress Endpoint(string path) => new(app.Urls.First() + "/" + path);
-}
-
-public class WorkModelBrowserTests : IClassFixture<StandInWithStore> {
-
+    readonly StandIn standIn;
     readonly WorkModelBrowserServiceClient client;
-    readonly Store store;
 
-    public WorkModelBrowserTests(StandInWithStore standIn) {
+    public WorkModelBrowserTests(StandIn standIn) {
+        this.standIn = standIn;
         client = new WorkModelBrowserServiceClient(new BasicHttpBinding(), standIn.Endpoint("WorkModelBrowserService"));
-        store = standIn.Store;
     }
 
     static WorkModel Model(string id, string name, params string[] workTypes) => new() {
@@ -36,8 +16,11 @@ public class WorkModelBrowserTests : IClassFixture<StandInWithStore> {
         WorkModelTypes = new WorkModelTypes { WorkType = workTypes.Select(t => new WorkType { workTypeUID = t, version = "1.0" }).ToArray() } };
 
     [Fact]
-    public void StoredWorkModelsAndTheirWorkTypesReadBackInThePageAsked() {
-        store.WorkModels.AddRange([Model("wm-claim", "Claim", "wt-claim"), Model("wm-order", "Order", "wt-order", "wt-claim")]);
+    public void ScheduledWorkModelsAndTheirWorkTypesReadBackInThePageAsked() {
+        var scheduler = standIn.Channel<WorkItemSchedulerService>("WorkItemSchedulerService");
+        foreach (var model in new[] { Model("wm-claim", "Claim", "wt-claim"), Model("wm-order", "Order", "wt-order", "wt-claim") }) {
+            scheduler.scheduleWorkItemWithWorkModel(new(new() { name = model.BaseModelInfo.name, workModel = model }));
+        }
 
         var claim = client.getWorkModel(new getWorkModel { workModelID = "wm-claim" }).workModel;
         var models = client.getWorkModels(new getWorkModels { startPosition = 1, numberOfItems = 1 }).workModelList.workModel;
