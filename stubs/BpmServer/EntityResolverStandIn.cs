@@ -23,7 +23,7 @@ public class EntityResolverStandIn : EntityResolverService {
     public listAssociatedResourcesResponse listAssociatedResources(listAssociatedResourcesRequest request) =>
         new(Store.EntityList(store.ResourcesUnder(request.listAssociatedResources.guid)));
 
-    public lookupUserResponse1 lookupUser(lookupUserReqest request) {
+    public lookupUserResponse1 lookupUser(lookupUserRequest request) {
         var user = store.OrgModel.Resource(request.lookupUser.name);
         return new(new lookupUserResponse { user = new XmlParticipantId {
             guid = user.Guid, name = user.Name, entitytype = user.Type, entitytypeSpecified = true, modelversion = user.Version } });

@@ -105,16 +105,16 @@ namespace service.de.n2.tibco.com {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class lookupUserReqest {
+    public partial class lookupUserRequest {
     
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://api.de.n2.tibco.com", Order=0)]
         public ProxyLayer.XmlVersionedName lookupUser;
     
         /// <remarks/>
-        public lookupUserReqest() {
+        public lookupUserRequest() {
         }
     
-        public lookupUserReqest(ProxyLayer.XmlVersionedName lookupUser) {
+        public lookupUserRequest(ProxyLayer.XmlVersionedName lookupUser) {
             this.lookupUser = lookupUser;
         }
     }

@@ -328,6 +328,6 @@ namespace service.de.n2.tibco.com {
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(service.de.n2.tibco.com.ScriptDescriptorType))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(service.de.n2.tibco.com.pageFlowRefType))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(service.de.n2.tibco.com.Success))]
-        lookupUserResponse1 lookupUser(lookupUserReqest request);
+        lookupUserResponse1 lookupUser(lookupUserRequest request);
     }
 }
